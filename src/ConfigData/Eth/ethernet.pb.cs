@@ -537,64 +537,6 @@ namespace Vector.Networkinterfaces.ConfigData.Eth {
 
   }
 
-  #region Enums
-  /// <summary>
-  /// Speed 0 (Auto) is the proto3 default and is never written. The other values each name one
-  /// fixed speed and duplex.
-  /// </summary>
-  public enum Speed {
-    [pbr::OriginalName("Auto")] Auto = 0,
-    [pbr::OriginalName("HDX10")] Hdx10 = 1,
-    [pbr::OriginalName("FDX10")] Fdx10 = 2,
-    [pbr::OriginalName("HDX100")] Hdx100 = 3,
-    [pbr::OriginalName("FDX100")] Fdx100 = 4,
-    [pbr::OriginalName("HDX1000")] Hdx1000 = 5,
-    [pbr::OriginalName("FDX1000")] Fdx1000 = 6,
-    [pbr::OriginalName("FDX10000")] Fdx10000 = 7,
-  }
-
-  /// <summary>
-  /// These values are single-bit masks meant to be OR-ed into AutonegCapFlags, not a plain list.
-  /// Any new value must use an unused power of two. The numbers do not follow speed order: 2500 and
-  /// 5000 come after 10000.
-  /// </summary>
-  public enum AutonegCap {
-    [pbr::OriginalName("FlagEmpty")] FlagEmpty = 0,
-    [pbr::OriginalName("FlagHDX10")] FlagHdx10 = 1,
-    [pbr::OriginalName("FlagFDX10")] FlagFdx10 = 2,
-    [pbr::OriginalName("FlagHDX100")] FlagHdx100 = 4,
-    [pbr::OriginalName("FlagFDX100")] FlagFdx100 = 8,
-    [pbr::OriginalName("FlagHDX1000")] FlagHdx1000 = 16,
-    [pbr::OriginalName("FlagFDX1000")] FlagFdx1000 = 32,
-    [pbr::OriginalName("FlagFDX10000")] FlagFdx10000 = 64,
-    [pbr::OriginalName("FlagFDX2500")] FlagFdx2500 = 128,
-    [pbr::OriginalName("FlagFDX5000")] FlagFdx5000 = 256,
-  }
-
-  /// <summary>
-  /// Each of these enums uses its auto mode as value 0, so an unset field reads as the automatic
-  /// choice.
-  /// </summary>
-  public enum MasterSlave {
-    [pbr::OriginalName("Autoscan")] Autoscan = 0,
-    [pbr::OriginalName("Master")] Master = 1,
-    [pbr::OriginalName("Slave")] Slave = 2,
-  }
-
-  public enum MdiMode {
-    [pbr::OriginalName("Autocross")] Autocross = 0,
-    [pbr::OriginalName("Straight")] Straight = 1,
-    [pbr::OriginalName("Crossover")] Crossover = 2,
-  }
-
-  public enum Connector {
-    [pbr::OriginalName("AutoConnector")] AutoConnector = 0,
-    [pbr::OriginalName("DSUB")] Dsub = 1,
-    [pbr::OriginalName("RJ45")] Rj45 = 2,
-  }
-
-  #endregion
-
 }
 
 #endregion Designer generated code

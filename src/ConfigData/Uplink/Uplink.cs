@@ -434,10 +434,10 @@ namespace Vector.Networkinterfaces.ConfigData.Uplink {
     /// <summary>Field number for the "Type" field.</summary>
     public const int TypeFieldNumber = 4;
     /// <summary>
-    /// UplinkEthernet is the zero value of the enum, so it is the default. Because of that it is
+    /// Usb is the zero value of the enum, so it is the default. Because of that it is
     /// never written, and a Type equal to it is indistinguishable from one that was never set.
     /// </summary>
-    private global::Vector.Networkinterfaces.ConfigData.Uplink.UplinkType type_ = global::Vector.Networkinterfaces.ConfigData.Uplink.UplinkType.UplinkEthernet;
+    private global::Vector.Networkinterfaces.ConfigData.Uplink.UplinkType type_ = global::Vector.Networkinterfaces.ConfigData.Uplink.UplinkType.Usb;
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     public global::Vector.Networkinterfaces.ConfigData.Uplink.UplinkType Type {
       get { return type_; }
@@ -526,7 +526,7 @@ namespace Vector.Networkinterfaces.ConfigData.Uplink {
       if (AdminMode != false) hash ^= AdminMode.GetHashCode();
       // Fields at their default value are left out of the hash, matching WriteTo, so a message
       // read back from its own bytes hashes the same as the one that wrote it.
-      if (Type != global::Vector.Networkinterfaces.ConfigData.Uplink.UplinkType.UplinkEthernet) hash ^= Type.GetHashCode();
+      if (Type != global::Vector.Networkinterfaces.ConfigData.Uplink.UplinkType.Usb) hash ^= Type.GetHashCode();
       if (typeSpecificCase_ == TypeSpecificOneofCase.Ethernet) hash ^= Ethernet.GetHashCode();
       if (typeSpecificCase_ == TypeSpecificOneofCase.Mirror) hash ^= Mirror.GetHashCode();
       // The case number is mixed in, so an empty Ethernet and an empty Mirror still hash
@@ -557,7 +557,7 @@ namespace Vector.Networkinterfaces.ConfigData.Uplink {
         output.WriteRawTag(24);
         output.WriteBool(AdminMode);
       }
-      if (Type != global::Vector.Networkinterfaces.ConfigData.Uplink.UplinkType.UplinkEthernet) {
+      if (Type != global::Vector.Networkinterfaces.ConfigData.Uplink.UplinkType.Usb) {
         output.WriteRawTag(32);
         output.WriteEnum((int) Type);
       }
@@ -592,7 +592,7 @@ namespace Vector.Networkinterfaces.ConfigData.Uplink {
         // byte.
         size += 1 + 1;
       }
-      if (Type != global::Vector.Networkinterfaces.ConfigData.Uplink.UplinkType.UplinkEthernet) {
+      if (Type != global::Vector.Networkinterfaces.ConfigData.Uplink.UplinkType.Usb) {
         size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Type);
       }
       if (typeSpecificCase_ == TypeSpecificOneofCase.Ethernet) {
@@ -615,7 +615,7 @@ namespace Vector.Networkinterfaces.ConfigData.Uplink {
         return;
       }
       // Scalars are copied only when the source differs from the default. Merging therefore cannot
-      // reset a field to 0, to an empty name, to false or to UplinkEthernet.
+      // reset a field to 0, to an empty name, to false or to Usb.
       if (other.UplinkID != 0) {
         UplinkID = other.UplinkID;
       }
@@ -625,7 +625,7 @@ namespace Vector.Networkinterfaces.ConfigData.Uplink {
       if (other.AdminMode != false) {
         AdminMode = other.AdminMode;
       }
-      if (other.Type != global::Vector.Networkinterfaces.ConfigData.Uplink.UplinkType.UplinkEthernet) {
+      if (other.Type != global::Vector.Networkinterfaces.ConfigData.Uplink.UplinkType.Usb) {
         Type = other.Type;
       }
       // A oneof in the source is merged into this object's oneof. When the cases differ, the
