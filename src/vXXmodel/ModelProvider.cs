@@ -8,6 +8,7 @@ using Newtonsoft.Json.Linq;
 using Vector.Networkinterfaces.ConfigData.Device;
 using Vector.Networkinterfaces.ConfigData.Uplink;
 using XlDeviceAccess.Api;
+using Config = Vector.Networkinterfaces.ConfigData.Device.Config;
 
 namespace Vector.Networkinterfaces.vXXmodel
 {
