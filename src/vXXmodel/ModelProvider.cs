@@ -51,7 +51,7 @@ namespace Vector.Networkinterfaces.vXXmodel
       try
       {
         DeviceDefault = device_default ??
-          new FileInfo(typeof(ModelProvider).Assembly.Location).DirectoryName + @"\DeviceDefault\" + Device.Name.Replace(" ", "").Replace("_", "") + ".json"; 
+          Path.Combine(new FileInfo(typeof(ModelProvider).Assembly.Location).DirectoryName, "DeviceDefault", Device.Name.Replace(" ", "").Replace("_", "") + ".json");
       }
       catch (Exception ex) when (!(ex is ObjectIdDeterminationException))
       {
