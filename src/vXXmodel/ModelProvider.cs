@@ -161,6 +161,8 @@ namespace Vector.Networkinterfaces.vXXmodel
         m1.Monitor = m1.Monitor ?? m2.Monitor;
         m1.TimeSynchronisation = m1.TimeSynchronisation ?? m2.TimeSynchronisation;
         m1.Ieee1588 = m1.Ieee1588 ?? m2.Ieee1588;
+        m1.IpStack = m1.IpStack ?? m2.IpStack;
+        m1.Standby = m1.Standby ?? m2.Standby;
 
         return true;
       }
