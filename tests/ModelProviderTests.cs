@@ -55,6 +55,8 @@ namespace Vector.Networkinterfaces.Tests
 
             provider.Load(Json(Model(1, 4)));
             Assert.Equal(Model(1, 4), provider.Configuration);
+
+            Assert.Throws<ReadWriteConfigurationException>(() => provider.Load("not a model"));
         }
 
         [Fact]

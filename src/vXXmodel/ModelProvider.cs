@@ -198,7 +198,7 @@ namespace Vector.Networkinterfaces.vXXmodel
         // A null argument always reads from the device bytes.
         return Config.Parser.ParseFrom(Device.Configuration);
       }
-      catch (Exception e) when (!(e is ReadWriteConfigurationException || e is DeviceConnectionException) && (e as XlException).Status == XlStatus.XL_ERROR)
+      catch (Exception e) when (!(e is ReadWriteConfigurationException || e is DeviceConnectionException) && (!(e is XlException) || (e as XlException).Status == XlStatus.XL_ERROR))
       {
         throw new ReadWriteConfigurationException($"Could not create model from ({e.Message}):\n{configuration}");
       }
