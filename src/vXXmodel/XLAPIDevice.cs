@@ -22,8 +22,8 @@ namespace Vector.Networkinterfaces.vXXmodel
         /// decimal hwindex. With {1,2}, a doubled identity also matches, and its groups then hold
         /// the last repetition.
         /// </summary>
-        static readonly string ObjectIdentityRegexPattern1 = "^((?:\\/device:)([\\w\\s\\w\\.]+)(?:\\/hwindex:)(\\d+)){1,2}$";
-        static readonly string ObjectIdentityRegexPattern2 = "^((?:\\/device:)([\\w\\s\\w\\.]+)(?:\\/article:)(\\d+)(?:\\/serial:)(\\d+)){1,2}$";
+        static readonly string ObjectIdentityHwIndexPattern = "^((?:\\/device:)([\\w\\s\\w\\.]+)(?:\\/hwindex:)(\\d+)){1,2}$";
+        static readonly string ObjectIdentityArticleSerialPattern = "^((?:\\/device:)([\\w\\s\\w\\.]+)(?:\\/article:)(\\d+)(?:\\/serial:)(\\d+)){1,2}$";
 
         public string Name { get; }
         public uint Index { get; }
@@ -33,10 +33,10 @@ namespace Vector.Networkinterfaces.vXXmodel
         /// <summary>
         /// Constructor of XLAPIDevice class.
         /// </summary>
-        /// <param Name="objectIdentity">Identity of Device (e.g.: /device:XL_Lan/hwindex:1)</param>
-        /// <param Name="isRemoteDev">True if device is located remote, false otherwise</param>
-        /// <param Name="isUsbGw">True if device has USB connection, false otherwise</param>
-        /// <param Name="connectionAddress">Address of the remote gateway</param>
+        /// <param name="ObjectIdentity">Identity of Device (e.g.: /device:XL_Lan/hwindex:1)</param>
+        /// <param name="isRemoteDev">True if device is located remote, false otherwise</param>
+        /// <param name="isUsbGw">True if device has USB connection, false otherwise</param>
+        /// <param name="connectionAddress">Address of the remote gateway</param>
         public XLAPIDevice(string ObjectIdentity, bool isRemoteDev, bool isUsbGw, string connectionAddress)
         {
             int hwIndex = 0;
@@ -46,11 +46,11 @@ namespace Vector.Networkinterfaces.vXXmodel
             IsRemoteDev = isRemoteDev;
 
             //retrieve name and index from ObjectIdentity
-            MatchCollection ParameterGroup = Regex.Matches(ObjectIdentity, XLAPIDevice.ObjectIdentityRegexPattern1, RegexOptions.IgnoreCase);
+            MatchCollection ParameterGroup = Regex.Matches(ObjectIdentity, XLAPIDevice.ObjectIdentityHwIndexPattern, RegexOptions.IgnoreCase);
 
-            // Pattern 1 is tried first. An identity that does not match it yields an empty
-            // collection, and indexing [0] throws, which switches parsing to the article/serial
-            // form.
+            // The hwindex pattern is tried first. An identity that does not match it yields an
+            // empty collection, and indexing [0] throws, which switches parsing to the
+            // article/serial form.
             try
             {
                 Name = ParameterGroup[0].Groups[2].Value;
@@ -68,13 +68,13 @@ namespace Vector.Networkinterfaces.vXXmodel
                 Index = Convert.ToUInt32(ParameterGroup[0].Groups[3].Value);
                 // MaxValue marks the unused identification scheme. This keeps the article/serial
                 // branch in Online from matching a device by accident, and likewise Index in
-                // pattern 2.
+                // the article/serial form.
                 ArticleNumber = UInt32.MaxValue;
                 SerialNumber = UInt32.MaxValue;
             }
             catch
             {
-                ParameterGroup = Regex.Matches(ObjectIdentity, XLAPIDevice.ObjectIdentityRegexPattern2, RegexOptions.IgnoreCase);
+                ParameterGroup = Regex.Matches(ObjectIdentity, XLAPIDevice.ObjectIdentityArticleSerialPattern, RegexOptions.IgnoreCase);
                 try
                 {
                     Name = ParameterGroup[0].Groups[2].Value;
@@ -88,16 +88,14 @@ namespace Vector.Networkinterfaces.vXXmodel
                 }
             }
 
-            // Non-short-circuit AND: both flags are always evaluated, and the result is the same
-            // as with && because both operands are plain bools.
-            if (isRemoteDev & isUsbGw)
+            if (isRemoteDev && isUsbGw)
             {
                 /*
                 expected format:
                 [1:2] --> first number: hw_type; second number: hw_index
                 */
-                const string connectionAddressRegexPattern1 = @"^((?:(\d+)):(?:(\d+))){1,2}$";
-                ParameterGroup = Regex.Matches(connectionAddress, connectionAddressRegexPattern1, RegexOptions.IgnoreCase);
+                const string connectionAddressRegexPattern = @"^((?:(\d+)):(?:(\d+))){1,2}$";
+                ParameterGroup = Regex.Matches(connectionAddress, connectionAddressRegexPattern, RegexOptions.IgnoreCase);
 
                 try
                 {
@@ -113,7 +111,7 @@ namespace Vector.Networkinterfaces.vXXmodel
             // Remote devices get a dummy local backend, so discovery only goes through the VTP
             // gateway.
             ILocalDeviceBackend localBackend = isRemoteDev
-                ? (ILocalDeviceBackend)new DummyLocalDeviceBackend()
+                ? new DummyLocalDeviceBackend()
                 : new XlDeviceAccess.Shared.LocalDeviceBackend(new LocalDeviceCommandHandler(), null);
 
             IVtpDeviceDiscovery vtpDiscovery = null;
@@ -165,8 +163,7 @@ namespace Vector.Networkinterfaces.vXXmodel
                     throw new DeviceConnectionException("No device with identity \"" + ObjectIdentity + "\" found.");
                 }
 
-                byte[] GPBModel = backendManager.GetGpbModel(guid);
-                return GPBModel;
+                return backendManager.GetGpbModel(guid);
             }
 
             set
@@ -187,7 +184,7 @@ namespace Vector.Networkinterfaces.vXXmodel
             {
                 // Resets the cached id before every lookup, so a device that went away leaves guid
                 // empty, and Configuration then throws instead of using a stale id.
-                guid = new Guid();
+                guid = Guid.Empty;
                 try
                 {
                     var devices = backendManager.DiscoverDevices();
